@@ -23,9 +23,8 @@ namespace NinjaTrader.Custom.Example
 
 			foreach (string line in File.ReadAllLines(args[0]))
 			{
-				string[] prices = line.Split(',');
-				galtaRen.AddBar(double.Parse(prices[0], CultureInfo.InvariantCulture), double.Parse(prices[1], CultureInfo.InvariantCulture),
-					double.Parse(prices[2], CultureInfo.InvariantCulture), double.Parse(prices[3], CultureInfo.InvariantCulture));
+				double[] prices = Array.ConvertAll(line.Split(','), price => double.Parse(price, CultureInfo.InvariantCulture));
+				galtaRen.AddBar(prices[0], prices[1], prices[2], prices[3]);
 			}
 
 			foreach (KeyValuePair<string, Dot> dot in galtaRen.Dots)
